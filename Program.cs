@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Zalrotro;
 
-// Does Unity's part: creates the first scene's scripts, which the engine stand-in starts, then a dialog.
 public static class Program
 {
     public static void Main(string[] args)

@@ -1,4 +1,4 @@
-// Stand-ins for the Ultimate Mobile (Play sign-in; billing that sells nothing) and Android Native (device) plug-ins.
+// Stand-ins for the Ultimate Mobile and Android Native plug-ins.
 using System;
 
 public enum UM_ConnectionState { DISCONNECTED, CONNECTED }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (the host): what the scripts and the example call.
+// Stand-in for the Unity engine (the host).
 using System;
 using System.Reflection;
 

@@ -19,11 +19,13 @@ public class GameTests
     }
 
     [Theory]
-    [InlineData("")]
-    [InlineData("", "iap")]
-    [InlineData("Preloader: Loading / Please wait...\n", "services", "iap")]
-    public void Start_loads_MainMenu_on_each_path(string preloader, params string[] args)
+    [InlineData()]
+    [InlineData("iap")]
+    [InlineData("services")]
+    [InlineData("services", "iap")]
+    public void Start_loads_MainMenu_on_each_path(params string[] args)
     {
+        var preloader = args.Contains("services") ? "Preloader: Loading / Please wait...\n" : "";
         Assert.StartsWith(preloader + "Preloader hidden\nLoaded MainMenu\n", Run(args));
     }
 

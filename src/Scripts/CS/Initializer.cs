@@ -25,7 +25,7 @@ namespace Zalrotro
                 UM_InAppPurchaseManager.Client.OnServiceConnected += OnConnectFinished;
                 UM_InAppPurchaseManager.Client.Connect();
             } else {
-                HidePreloader();
+                OnConnectFinished(null);
             }
         }
 
@@ -40,6 +40,7 @@ namespace Zalrotro
             AndroidNativeUtility.ShowPreloader("Loading", "Please wait...");
             HidePreloader();
             UM_GameServiceManager.OnPlayerConnected -= OnPlayerConnected;
+            UM_GameServiceManager.OnPlayerDisconnected -= OnPlayerDisconnected;
         }
 
         void OnPlayerDisconnected()
@@ -47,6 +48,7 @@ namespace Zalrotro
             AndroidNativeUtility.ShowPreloader("Loading", "Please wait...");
             HidePreloader();
             UM_GameServiceManager.OnPlayerDisconnected -= OnPlayerDisconnected;
+            UM_GameServiceManager.OnPlayerConnected -= OnPlayerConnected;
         }
 
         void OnConnectFinished(UM_BillingConnectionResult result)
